@@ -3,7 +3,6 @@
 // log is printed as one line on standard output. There is no frame loop, physics or path-finding.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Reflection;
 
 namespace UnityEngine {
@@ -46,6 +45,7 @@ namespace UnityEngine {
 			float aci = (float)(2*Math.Atan2(s,w)*180/Math.PI);
 			Vector3 eksen = new Vector3(x/s,y/s,z/s);
 			float enBuyuk = Math.Abs(eksen.x)>=Math.Abs(eksen.y) && Math.Abs(eksen.x)>=Math.Abs(eksen.z) ? eksen.x : Math.Abs(eksen.y)>=Math.Abs(eksen.z) ? eksen.y : eksen.z;
+			// 0-x rather than -x, so that a zero part prints as 0 and not -0.
 			if(enBuyuk < 0){ aci=-aci; eksen=new Vector3(0-eksen.x,0-eksen.y,0-eksen.z); }
 			return FormattableString.Invariant($"{Math.Round(aci,2)} degrees about ({Math.Round(eksen.x,2)}, {Math.Round(eksen.y,2)}, {Math.Round(eksen.z,2)})");
 		}
