@@ -66,7 +66,7 @@ public class ZombiNav : MonoBehaviour {
 			
 		}
 		
-		else if(!olduMu && mesafe> 1.2f ) {
+		else if(!olduMu && mesafe> 1.2f && OyuncuYakinBL ) {
 			ZombiM.animation.CrossFade(yuruListe[yuruInt],0.5f);
 			
 		}

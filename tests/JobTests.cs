@@ -125,7 +125,7 @@ public class JobTests {
 		Assert.Equal(1.1f, zombiNav.nav.stoppingDistance);
 		Assert.Equal(1.2f, zombiNav.nav.speed);
 
-		Assert.Contains("ZombiM: Play idle", Adim(zombiNav));
+		Assert.Equal(new[]{"ZombiM: Play idle"}, Adim(zombiNav));
 		Assert.Equal(0, zombiNav.nav.destination.x);
 
 		zombiNav.OyuncuYakinBL = true;
