@@ -31,6 +31,12 @@ namespace UnityEngine {
 			return qy*qx*qz;
 		}
 
+		/// <summary>Angles in degrees.</summary>
+		public static Quaternion Euler(Vector3 e){
+			const float k = (float)(Math.PI/180);
+			return EulerAngles(new Vector3(e.x*k,e.y*k,e.z*k));
+		}
+
 		public static Quaternion operator *(Quaternion a, Quaternion b){
 			return new Quaternion(a.w*b.x + a.x*b.w + a.y*b.z - a.z*b.y,
 				a.w*b.y - a.x*b.z + a.y*b.w + a.z*b.x,
@@ -117,8 +123,7 @@ namespace UnityEngine {
 
 		/// <summary>Turns about its own axes by the angles in degrees.</summary>
 		public void Rotate(Vector3 e){
-			const float k = (float)(Math.PI/180);
-			rotation = rotation*Quaternion.EulerAngles(new Vector3(e.x*k,e.y*k,e.z*k));
+			rotation = rotation*Quaternion.Euler(e);
 		}
 	}
 
