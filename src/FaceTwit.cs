@@ -1,7 +1,6 @@
 using UnityEngine;
 
 public class FaceTwit : MonoBehaviour {
-	public FaceTwit(){}
 	
 
 
