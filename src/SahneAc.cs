@@ -16,7 +16,7 @@ public class SahneAc : MonoBehaviour {
 		// runs again.
 		enSonAcilan=PlayerPrefs.GetInt("enSonAcilan");
 		// The icon stays hidden until a level is accepted.
-		settingIcon.gameObject.SetActive(false);
+		settingIcon.SetActive(false);
 	}
 
 	/// <summary>

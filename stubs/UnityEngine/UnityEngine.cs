@@ -71,8 +71,6 @@ namespace UnityEngine {
 			tumu.Add(this);
 		}
 
-		public GameObject gameObject { get { return this; } }
-
 		public void SetActive(bool value){ activeSelf=value; }
 
 		public T AddComponent<T>() where T : Component, new() {
