@@ -23,18 +23,14 @@ namespace UnityEngine {
 
 		public Quaternion(float x, float y, float z, float w){ this.x=x; this.y=y; this.z=z; this.w=w; }
 
-		/// <summary>Angles in radians, turned about z, then x, then y, as the engine does.</summary>
-		public static Quaternion EulerAngles(Vector3 e){
-			Quaternion qx = new Quaternion((float)Math.Sin(e.x/2),0,0,(float)Math.Cos(e.x/2));
-			Quaternion qy = new Quaternion(0,(float)Math.Sin(e.y/2),0,(float)Math.Cos(e.y/2));
-			Quaternion qz = new Quaternion(0,0,(float)Math.Sin(e.z/2),(float)Math.Cos(e.z/2));
-			return qy*qx*qz;
-		}
-
-		/// <summary>Angles in degrees.</summary>
+		/// <summary>Angles in degrees, turned about z, then x, then y, as the engine does.</summary>
 		public static Quaternion Euler(Vector3 e){
-			const float k = (float)(Math.PI/180);
-			return EulerAngles(new Vector3(e.x*k,e.y*k,e.z*k));
+			// Half of each angle, in radians.
+			const double k = Math.PI/360;
+			Quaternion qx = new Quaternion((float)Math.Sin(e.x*k),0,0,(float)Math.Cos(e.x*k));
+			Quaternion qy = new Quaternion(0,(float)Math.Sin(e.y*k),0,(float)Math.Cos(e.y*k));
+			Quaternion qz = new Quaternion(0,0,(float)Math.Sin(e.z*k),(float)Math.Cos(e.z*k));
+			return qy*qx*qz;
 		}
 
 		public static Quaternion operator *(Quaternion a, Quaternion b){
@@ -117,7 +113,7 @@ namespace UnityEngine {
 
 	public class Transform : Component {
 		public Vector3 position;
-		public Quaternion rotation = Quaternion.EulerAngles(new Vector3(0,0,0));
+		public Quaternion rotation = new Quaternion(0,0,0,1);
 
 		/// <summary>Turns about its own axes by the angles in degrees.</summary>
 		public void Rotate(Vector3 e){
